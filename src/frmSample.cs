@@ -963,6 +963,7 @@ namespace Dornerel.API.Future.ClientSample
 
             g_listFCommodity.Clear();
             g_listFCommoYM.Clear();
+            dtFCommoYM.Clear();
 
             strStatus = API.FQueryCommo(out strServerMsg);
             
@@ -1007,8 +1008,8 @@ namespace Dornerel.API.Future.ClientSample
 
                     // This adds every line before the commodity filter below, by position into the
                     // columns built from FCommoYM. The column order must therefore match the
-                    // server's twenty fields. Only the two maps are cleared above, so rows from
-                    // earlier loads stay in this table.
+                    // server's twenty fields. The table is cleared with the two maps above, so
+                    // rows from earlier loads don't stay in it.
                     dtFCommoYM.Rows.Add(strFields);
 
                     FCommoymElf pstrFCommoYM = new FCommoymElf()

@@ -1,5 +1,3 @@
-using Dornerel.API.Future.Client.BaseCommand;
-using Dornerel.Utility;
 
 
 namespace Dornerel.API.Future.ClientSample.Elves

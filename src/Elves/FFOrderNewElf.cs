@@ -1,8 +1,5 @@
 using System;
-using Dornerel.API.Future.Client.BaseCommand;
-using Dornerel.Utility;
 using Dornerel.API.Future.Client.OrderFormat;
-using Dornerel.DTO;
 
 
 namespace Dornerel.API.Future.ClientSample.Elves
