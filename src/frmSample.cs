@@ -738,9 +738,7 @@ namespace Dornerel.API.Future.ClientSample
             if (cbFFBillItems.SelectedItem != null)
             {
                 // Query items read "description-Code", and the part after the first '-' picks the
-                // API call. For example, "國外期貨保證金查詢-FFQueryMargin" gives "FFQueryMargin". A code
-                // without a case below leaves strStatus empty, so the reply goes to the status
-                // list instead of the result list.
+                // API call. For example, "國外期貨保證金查詢-FFQueryMargin" gives "FFQueryMargin".
                 strMsgCode = cbFFBillItems.SelectedItem.ToString().Split('-')[1];
             }
             string strSubAccount = txbSubAccount.Text;
@@ -769,6 +767,9 @@ namespace Dornerel.API.Future.ClientSample
                     break;
                 case "FFSQueryTDeal":
                     strStatus = API.FFSQueryTDeal(strBHNO, strCSEQ, strSubAccount, out strServerMsg);
+                    break;
+                case "FFSQueryTDealDetailByAccount":
+                    strStatus = API.FFSQueryTDealDetailByAccount(strBHNO, strCSEQ, strSubAccount, out strServerMsg);
                     break;
                 case "FFSQueryHDeal":
                     strStatus = API.FFSQueryHDeal(strBHNO, strCSEQ, strSubAccount, strSDate, strEDate, out strServerMsg);
@@ -1228,6 +1229,15 @@ namespace Dornerel.API.Future.ClientSample
                     break;
                 case "FQueryTDeal":
                     strStatus = API.FQueryTDeal(strBHNO, strCSEQ, out strServerMsg);
+                    break;
+                case "FQueryTDealDetail":
+                    strStatus = API.FQueryTDealDetail(strBHNO, strCSEQ, strDseq, out strServerMsg);
+                    break;
+                case "FQueryTDealDetailByAccount":
+                    strStatus = API.FQueryTDealDetailByAccount(strBHNO, strCSEQ, out strServerMsg);
+                    break;
+                case "FQOrderCost":
+                    strStatus = API.FQOrderCost(strBHNO, strCSEQ, out strServerMsg);
                     break;
                 case "FQueryHDeal":
                     strStatus = API.FQueryHDeal(strBHNO, strCSEQ, strSDate, strEDate, out strServerMsg);

@@ -89,6 +89,46 @@ namespace ClientSample.Tests
             form.Press("btnLogin");
         }
 
+        /// <summary>
+        /// Logs in and loads both tabs' accounts and commodity data through their own buttons.
+        /// </summary>
+        public static void LoginAndLoad(this Form form)
+        {
+            form.Login();
+            form.Press("btnFAccList");
+            form.Press("btnFQueryInfo");
+            form.Press("btnFFAccList");
+            form.Press("btnFFQueryInfo");
+        }
+
+        /// <summary>
+        /// Picks the 被動查詢 item whose code is given, presses 查詢 and returns the result list.
+        /// </summary>
+        public static string[] Query(this Form form, string code)
+        {
+            string tab = code.StartsWith("FF") ? "FF" : "F";
+            ComboBox items = form.Get<ComboBox>("cb" + tab + "BillItems");
+            items.SelectedItem = items.Items.Cast<string>().First(o => o.EndsWith("-" + code));
+            form.Press("btn" + tab + "Query");
+            return form.Items("ls" + tab + "Bill");
+        }
+
+        /// <summary>
+        /// The 委託書號 of the last order report of a tab: the third field after the report number.
+        /// </summary>
+        public static string LastDseq(this Form form, string tab)
+        {
+            return form.Items("ls" + tab + "OrderRcv").Last().Split('：')[1].Split(',')[2];
+        }
+
+        public static void LoginSubAccount(this Form form, string subAccount)
+        {
+            form.Set("txtIDNO", ID);
+            form.Set("txtPWD", "Pass1234");
+            form.Set("txbSubAccount", subAccount);
+            form.Press("btnSubLogin");
+        }
+
         public static void LoginAccount(this Form form, string account)
         {
             form.Set("txtIDNO", ID);

@@ -64,10 +64,7 @@ namespace ClientSample.Tests
         {
             FormDriver.Run(form =>
             {
-                form.Set("txtIDNO", FormDriver.ID);
-                form.Set("txtPWD", "Pass1234");
-                form.Set("txbSubAccount", "SUB01");
-                form.Press("btnSubLogin");
+                form.LoginSubAccount("SUB01");
                 form.Press("btnFFAccList");
 
                 Assert.Contains(":000:登入成功", form.Items("lsFFStatus")[0]);
