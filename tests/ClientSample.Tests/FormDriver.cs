@@ -6,6 +6,9 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 
+// Mono's Windows Forms drives one form thread at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ClientSample.Tests
 {
     /// <summary>
