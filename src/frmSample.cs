@@ -126,6 +126,7 @@ namespace Dornerel.API.Future.ClientSample
             API.OnFErrorReport += new ucClient.dlgFErrorReport(API_OnFErrorReport);
             API.OnFOrderReport += new ucClient.dlgFOrderReport(API_OnFOrderReport);
             API.OnBulletinReport += API_OnFBulletinReport;
+            API.OnBulletinReport += API_OnFFBulletinReport;
 
             // Only the domestic query dates default to today; the overseas date boxes start empty.
             txtFBillSDate.Text = DateTime.Today.ToString("yyyyMMdd");
@@ -1212,7 +1213,6 @@ namespace Dornerel.API.Future.ClientSample
             if (cbFBillItems.SelectedItem != null)
             {
                 // Same rule as the overseas query: the text after the first '-' chooses the call.
-                // Items whose code has no case fall to the status list with an empty status.
                 strMsgCode = cbFBillItems.SelectedItem.ToString().Split('-')[1];
             }
             string strSDate = txtFBillSDate.Text.Trim();
@@ -1221,6 +1221,9 @@ namespace Dornerel.API.Future.ClientSample
 
             switch (strMsgCode)
             {
+                case "FQPreOrderSetting":
+                    strStatus = API.FQPreOrderSetting(out strServerMsg);
+                    break;
                 case "FQueryTOrder":
                     strStatus = API.FQueryTOrder(strBHNO, strCSEQ, out strServerMsg);
                     break;
@@ -1624,7 +1627,12 @@ namespace Dornerel.API.Future.ClientSample
 
         private void btnSubscribeBulletin_Click(object sender, EventArgs e)
         {
-            
+            string strServerMsg = "";
+            string strStatus = "";
+
+            strStatus = API.SubscribeBulletin(out strServerMsg);
+
+            lsFStatus.Items.Insert(0, string.Format("{0}:{1}:{2}", DateTime.Now.ToString("yyyyMMdd-HH:mm:ss.fff"), strStatus, strServerMsg));
         }
 
         private void bbb123_Click(object sender, EventArgs e)

@@ -105,11 +105,12 @@ namespace ClientSample.Tests
         }
 
         /// <summary>
-        /// Picks the 被動查詢 item whose code is given, presses 查詢 and returns the result list.
+        /// Picks the 被動查詢 item whose code is given, presses 查詢 and returns the result list; the
+        /// tab is the code's, unless named.
         /// </summary>
-        public static string[] Query(this Form form, string code)
+        public static string[] Query(this Form form, string code, string tab = null)
         {
-            string tab = code.StartsWith("FF") ? "FF" : "F";
+            tab = tab ?? (code.StartsWith("FF") ? "FF" : "F");
             ComboBox items = form.Get<ComboBox>("cb" + tab + "BillItems");
             items.SelectedItem = items.Items.Cast<string>().First(o => o.EndsWith("-" + code));
             form.Press("btn" + tab + "Query");
