@@ -93,10 +93,8 @@ namespace Dornerel.API.Future.Client
         public string QueryBulletin(string strDate, out string strMsg)
         {
             string[] strDates = (strDate + "|" + strDate).Split('|');
-            string strStatus = CheckLogin(out strMsg);
 
-            return strStatus == "000" ? Fail("000", string.Join("\n", Read("bulletins.txt").Where(o =>
-                string.Compare(o.Split(',')[0], strDates[0]) >= 0 && string.Compare(o.Split(',')[0], strDates[1]) <= 0)), out strMsg) : strStatus;
+            return Lines(Read("bulletins.txt").Where(o => string.Compare(o.Split(',')[0], strDates[0]) >= 0 && string.Compare(o.Split(',')[0], strDates[1]) <= 0), out strMsg);
         }
 
         /// <summary>

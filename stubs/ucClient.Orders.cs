@@ -66,7 +66,7 @@ namespace Dornerel.API.Future.Client
 
             if (strStatus == "000" && !m_listAccount.Any(o => o[3] == strBHNO && o[4] == strCSEQ))
             {
-                return Fail("007", "帳號不屬於此連線：" + strBHNO + "-" + strCSEQ, out strMsg);
+                return Answer("007", "帳號不屬於此連線：" + strBHNO + "-" + strCSEQ, out strMsg);
             }
             return strStatus;
         }
@@ -117,11 +117,11 @@ namespace Dornerel.API.Future.Client
 
             if (strStatus == "000" && !blnKnown)
             {
-                strStatus = Fail("008", "查無此商品：" + oOrder.Commo + " " + oOrder.Commym, out strMsg);
+                strStatus = Answer("008", "查無此商品：" + oOrder.Commo + " " + oOrder.Commym, out strMsg);
             }
             else if (strStatus == "000" && oOrder.Qty <= 0)
             {
-                strStatus = Fail("009", "委託數量需大於0", out strMsg);
+                strStatus = Answer("009", "委託數量需大於0", out strMsg);
             }
             if (strStatus != "000")
             {
@@ -143,7 +143,7 @@ namespace Dornerel.API.Future.Client
                 OrderReport("成交", oOrder);
             }
 
-            return Fail("000", "委託成功，委託書號：" + oOrder.Dseq, out strMsg);
+            return Answer("000", "委託成功，委託書號：" + oOrder.Dseq, out strMsg);
         }
 
         /// <summary>
@@ -156,11 +156,11 @@ namespace Dornerel.API.Future.Client
 
             if (strStatus == "000" && (oOrder == null || oOrder.Rest == 0))
             {
-                strStatus = Fail("010", "查無可異動的委託：" + strDseq, out strMsg);
+                strStatus = Answer("010", "查無可異動的委託：" + strDseq, out strMsg);
             }
             else if (strStatus == "000" && strMsgCode == "改量" && intQty > oOrder.Rest)
             {
-                strStatus = Fail("011", "減量超過剩餘量：" + oOrder.Rest, out strMsg);
+                strStatus = Answer("011", "減量超過剩餘量：" + oOrder.Rest, out strMsg);
             }
             if (strStatus != "000")
             {
@@ -180,14 +180,14 @@ namespace Dornerel.API.Future.Client
             }
             OrderReport(strMsgCode, oOrder);
 
-            return Fail("000", strMsgCode + "成功，委託書號：" + strDseq, out strMsg);
+            return Answer("000", strMsgCode + "成功，委託書號：" + strDseq, out strMsg);
         }
 
         public string FOrderNew(FOrderNew oOrder, out string strMsg, ref string strGUID)
         {
             string strCommo = oOrder.commo.Split('/')[0];
 
-            return NewOrder(new Order() { Market = "F", Bhno = oOrder.bhno, Cseq = oOrder.cseq, Commo = oOrder.commo, Commym = "", Exchange = "", Bs = oOrder.bs, Otype = oOrder.otype, Price = oOrder.price, Qty = oOrder.qty, GUID = strGUID },
+            return NewOrder(new Order() { Market = "F", Bhno = oOrder.bhno, Cseq = oOrder.cseq, Commo = oOrder.commo, Bs = oOrder.bs, Otype = oOrder.otype, Price = oOrder.price, Qty = oOrder.qty, GUID = strGUID },
                 Read("FCommoYM.txt").Any(o => o.Split(',')[0] == strCommo), out strMsg);
         }
 
@@ -251,7 +251,7 @@ namespace Dornerel.API.Future.Client
                 Report(listReport[intI - 1][0], listReport[intI - 1][1], intI + "," + listReport[intI - 1][2]);
             }
 
-            return Fail("000", "回補筆數：" + Math.Max(intEnd - intStart + 1, 0), out strMsg);
+            return Answer("000", "回補筆數：" + Math.Max(intEnd - intStart + 1, 0), out strMsg);
         }
 
         public string FOrderRecover(string strBHNO, string strCSEQ, string strStart, string strEnd, out string strMsg)
@@ -271,7 +271,7 @@ namespace Dornerel.API.Future.Client
         {
             string strStatus = CheckAccount(strBHNO, strCSEQ, out strMsg);
 
-            return strStatus == "000" ? Fail("000", string.Join("\n", listLine), out strMsg) : strStatus;
+            return strStatus == "000" ? Lines(listLine, out strMsg) : strStatus;
         }
 
         /// <summary>

@@ -63,7 +63,10 @@ namespace Dornerel.API.Future.Client
             return Read("users.txt").Select(o => o.Split(',')).FirstOrDefault(o => o[0] == strID);
         }
 
-        private static string Fail(string strStatus, string strText, out string strMsg)
+        /// <summary>
+        /// Sets the message and returns the status.
+        /// </summary>
+        private static string Answer(string strStatus, string strText, out string strMsg)
         {
             strMsg = strText;
             return strStatus;
@@ -71,7 +74,7 @@ namespace Dornerel.API.Future.Client
 
         private string CheckLogin(out string strMsg)
         {
-            return m_strID == null ? Fail("001", "尚未登入", out strMsg) : Fail("000", "連線正常", out strMsg);
+            return m_strID == null ? Answer("001", "尚未登入", out strMsg) : Answer("000", "連線正常", out strMsg);
         }
 
         /// <summary>
@@ -84,17 +87,17 @@ namespace Dornerel.API.Future.Client
 
             if (strFields.Any(string.IsNullOrEmpty) || string.IsNullOrEmpty(strPWD))
             {
-                return Fail("002", "欄位不可空白", out strMsg);
+                return Answer("002", "欄位不可空白", out strMsg);
             }
             if (strUser == null || strUser[1] != strPWD)
             {
-                return Fail("003", "身分證字號或密碼錯誤", out strMsg);
+                return Answer("003", "身分證字號或密碼錯誤", out strMsg);
             }
             List<string[]> listAccount = Read("accounts.txt").Select(o => o.Split(',')).Where(o => o[1] == strID).ToList();
 
             if (!listAccount.Any(fnAccount) || (strSubAccount != "" && strUser[4] != strSubAccount))
             {
-                return Fail("004", "帳號不屬於此身分證字號", out strMsg);
+                return Answer("004", "帳號不屬於此身分證字號", out strMsg);
             }
             m_strID = strID;
             m_strSubAccount = strSubAccount;
@@ -102,7 +105,7 @@ namespace Dornerel.API.Future.Client
             m_listAccount = listAccount.Where(fnAccount).ToList();
             GeneralReport("000", "已連線至" + m_strHost);
 
-            return Fail("000", "登入成功", out strMsg);
+            return Answer("000", "登入成功", out strMsg);
         }
 
         private void GeneralReport(string strMsgCode, string strMsg)
@@ -136,7 +139,7 @@ namespace Dornerel.API.Future.Client
             m_listAccount.Clear();
             GeneralReport("000", "已中斷與" + m_strHost + "的連線");
 
-            return Fail("000", "登出成功", out strMsg);
+            return Answer("000", "登出成功", out strMsg);
         }
 
         public string GetCertStatus(string strID, out string strSDate, out string strEDate, out string strMsg)
@@ -146,7 +149,7 @@ namespace Dornerel.API.Future.Client
             strSDate = strUser == null ? "" : strUser[2];
             strEDate = strUser == null ? "" : strUser[3];
 
-            return strUser == null ? Fail("005", "查無此身分證字號", out strMsg) : Fail("000", "憑證有效期間", out strMsg);
+            return strUser == null ? Answer("005", "查無此身分證字號", out strMsg) : Answer("000", "憑證有效期間", out strMsg);
         }
 
         /// <summary>
@@ -160,18 +163,18 @@ namespace Dornerel.API.Future.Client
             strSignature = "";
             if (strUser == null || strID != m_strID)
             {
-                return Fail("001", "尚未登入", out strMsg);
+                return Answer("001", "尚未登入", out strMsg);
             }
             if (string.Compare(Today, strUser[2]) < 0 || string.Compare(Today, strUser[3]) > 0)
             {
-                return Fail("006", "憑證不在有效期間", out strMsg);
+                return Answer("006", "憑證不在有效期間", out strMsg);
             }
             using (HMACSHA256 oHash = new HMACSHA256(Encoding.UTF8.GetBytes(strUser[1])))
             {
                 strSignature = Convert.ToBase64String(oHash.ComputeHash(Encoding.UTF8.GetBytes(strData)));
             }
 
-            return Fail("120", "簽章成功", out strMsg);
+            return Answer("120", "簽章成功", out strMsg);
         }
 
         public string FCheckConnect(out string strMsg)
@@ -184,11 +187,19 @@ namespace Dornerel.API.Future.Client
             return CheckLogin(out strMsg);
         }
 
-        private string AccountInfo(string strMarket, out string strMsg)
+        /// <summary>
+        /// The lines, joined by '\n', for a logged-in session.
+        /// </summary>
+        private string Lines(IEnumerable<object> listLine, out string strMsg)
         {
             string strStatus = CheckLogin(out strMsg);
 
-            return strStatus == "000" ? Fail("000", string.Join("\n", m_listAccount.Where(o => o[0] == strMarket).Select(o => string.Join(",", o))), out strMsg) : strStatus;
+            return strStatus == "000" ? Answer("000", string.Join("\n", listLine), out strMsg) : strStatus;
+        }
+
+        private string AccountInfo(string strMarket, out string strMsg)
+        {
+            return Lines(m_listAccount.Where(o => o[0] == strMarket).Select(o => string.Join(",", o)), out strMsg);
         }
 
         public string FQueryAccountInfo(out string strMsg)
@@ -211,14 +222,9 @@ namespace Dornerel.API.Future.Client
             return m_listAccount.Count(o => o[0] == "FF") > 1;
         }
 
-        /// <summary>
-        /// A data file's lines, joined by '\n', for a logged-in session.
-        /// </summary>
         private string Table(string strFile, out string strMsg)
         {
-            string strStatus = CheckLogin(out strMsg);
-
-            return strStatus == "000" ? Fail("000", string.Join("\n", Read(strFile)), out strMsg) : strStatus;
+            return Lines(Read(strFile), out strMsg);
         }
 
         public string FQueryCommo(out string strMsg)
