@@ -38,7 +38,7 @@ namespace Dornerel.API.Future.ClientSample.Elves
                 else if (xp < yp)
                     return -1;
                 else
-                    return 1;
+                    return 0;
 
             }
             else
