@@ -366,21 +366,28 @@ namespace Dornerel.API.Future.ClientSample
             cbFFOrderCseq.Items.Clear();
             cbFFBillCseq.Items.Clear();
 
-            foreach (string account in strAccts)
+            if (strStatus == "000")
             {
-                // Each account line is split on ','. The order combo keeps fields 1, 3, 4 and 5
-                // joined by '-', and the query combo keeps fields 3 and 4. For "a,b,c,d,e,f" that
-                // gives "b-d-e-f" and "d-e". Order code later reads Split('-')[1] and [2], and
-                // query code reads [0] and [1], so both land on fields 3 and 4. A '-' inside field
-                // 1 or 3 shifts these indexes. A line with fewer than six fields throws
-                // IndexOutOfRangeException. An empty reply still splits into one empty line, so it
-                // fails here too.
-                cbFFOrderCseq.Items.Add(account.Split(',')[1] + "-" + account.Split(',')[3] + "-" + account.Split(',')[4] + "-" + account.Split(',')[5]);
-                cbFFBillCseq.Items.Add(account.Split(',')[3] + "-" + account.Split(',')[4]);
+                foreach (string account in strAccts)
+                {
+                    // Each account line is split on ','. The order combo keeps fields 1, 3, 4 and 5
+                    // joined by '-', and the query combo keeps fields 3 and 4. For "a,b,c,d,e,f" that
+                    // gives "b-d-e-f" and "d-e". Order code later reads Split('-')[1] and [2], and
+                    // query code reads [0] and [1], so both land on fields 3 and 4. A '-' inside field
+                    // 1 or 3 shifts these indexes. A line with fewer than six fields throws
+                    // IndexOutOfRangeException. An empty reply still splits into one empty line, so it
+                    // fails here too.
+                    cbFFOrderCseq.Items.Add(account.Split(',')[1] + "-" + account.Split(',')[3] + "-" + account.Split(',')[4] + "-" + account.Split(',')[5]);
+                    cbFFBillCseq.Items.Add(account.Split(',')[3] + "-" + account.Split(',')[4]);
+                }
+                // SelectedIndex = 0 throws ArgumentOutOfRangeException when the combo has no items.
+                cbFFOrderCseq.SelectedIndex = 0;
+                cbFFBillCseq.SelectedIndex = 0;
             }
-            // SelectedIndex = 0 throws ArgumentOutOfRangeException when the combo has no items.
-            cbFFOrderCseq.SelectedIndex = 0;
-            cbFFBillCseq.SelectedIndex = 0;
+            else
+            {
+                lsFFStatus.Items.Insert(0, string.Format("{0}:{1}:{2}", DateTime.Now.ToString("yyyyMMdd-HH:mm:ss.fff"), strStatus, strServerMsg));
+            }
         }
         #endregion
 
@@ -946,13 +953,20 @@ namespace Dornerel.API.Future.ClientSample
             cbFOrderCseq.Items.Clear();
             cbFBillCseq.Items.Clear();
 
-            foreach (string account in strAccts)
+            if (strStatus == "000")
             {
-                cbFOrderCseq.Items.Add(account.Split(',')[1] + "-" + account.Split(',')[3] + "-" + account.Split(',')[4] + "-" + account.Split(',')[5]);
-                cbFBillCseq.Items.Add(account.Split(',')[3] + "-" + account.Split(',')[4]);
+                foreach (string account in strAccts)
+                {
+                    cbFOrderCseq.Items.Add(account.Split(',')[1] + "-" + account.Split(',')[3] + "-" + account.Split(',')[4] + "-" + account.Split(',')[5]);
+                    cbFBillCseq.Items.Add(account.Split(',')[3] + "-" + account.Split(',')[4]);
+                }
+                cbFOrderCseq.SelectedIndex = 0;
+                cbFBillCseq.SelectedIndex = 0;
             }
-            cbFOrderCseq.SelectedIndex = 0;
-            cbFBillCseq.SelectedIndex = 0;
+            else
+            {
+                lsFStatus.Items.Insert(0, string.Format("{0}:{1}:{2}", DateTime.Now.ToString("yyyyMMdd-HH:mm:ss.fff"), strStatus, strServerMsg));
+            }
         }
         #endregion
 

@@ -91,6 +91,11 @@ namespace ClientSample.Tests
         {
             FormDriver.Run(form =>
             {
+                form.Press("btnFAccList");
+                form.Press("btnFFAccList");
+                Assert.Contains(":001:尚未登入", form.Items("lsFStatus")[0]);
+                Assert.Contains(":001:尚未登入", form.Items("lsFFStatus")[0]);
+
                 form.Login();
                 form.Press("btnFAccList");
                 form.Press("btnFFAccList");
