@@ -1552,9 +1552,9 @@ namespace Dornerel.API.Future.ClientSample
             {
                 if (cbFCommo2.SelectedItem != null)
                 {
-                    // For flags 3 and 4 the code is only composed once leg 2 holds a selection.
-                    // Picking leg 2 afterwards replaces this text with the shortened form.
-                    txtComno.Text = cbFCommo1.SelectedItem.ToString() + "/" + cbFCommo2.SelectedItem.ToString();
+                    // For flags 3 and 4 the code is only composed once leg 2 holds a selection, in
+                    // the same shortened form as the handler for leg 2.
+                    txtComno.Text = cbFCommo1.SelectedItem.ToString() + "/" + cbFCommo2.SelectedItem.ToString().Substring(3, 2);
                 }
             }
         }
@@ -1566,8 +1566,7 @@ namespace Dornerel.API.Future.ClientSample
                 // Leg 2 is cut to the two characters at index 3 and 4 and joined to the full leg
                 // 1. For example, "TXFC7" with "TXFD7" gives "TXFC7/D7", which matches the
                 // designer default of txtComno. Substring throws if leg 2 is shorter than five
-                // characters. If leg 1 is picked after leg 2, the handler for leg 1 writes the
-                // full, uncut "leg1/leg2" form instead.
+                // characters.
                 txtComno.Text = cbFCommo1.SelectedItem.ToString() +"/" +cbFCommo2.SelectedItem.ToString().Substring(3, 2);
             }
         }

@@ -129,6 +129,8 @@ namespace ClientSample.Tests
                 form.Pick("cbFCommo1", "TXFC7");
                 form.Pick("cbFCommo2", "TXFD7");
                 Assert.Equal("TXFC7/D7", form.Get<TextBox>("txtComno").Text);
+                form.Pick("cbFCommo1", "TXFE7");
+                Assert.Equal("TXFE7/D7", form.Get<TextBox>("txtComno").Text);
             });
         }
 
