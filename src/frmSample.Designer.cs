@@ -122,7 +122,7 @@ namespace Dornerel.API.Future.ClientSample
       this.lsFBill = new System.Windows.Forms.ListBox();
       this.lsFOrderRcv = new System.Windows.Forms.ListBox();
       this.groupBox3 = new System.Windows.Forms.GroupBox();
-      this.btnnnn = new System.Windows.Forms.Button();
+      this.btnCombineSplitOffset = new System.Windows.Forms.Button();
       this.txtComno = new System.Windows.Forms.TextBox();
       this.label55 = new System.Windows.Forms.Label();
       this.cbFCommo2 = new System.Windows.Forms.ComboBox();
@@ -1131,7 +1131,7 @@ namespace Dornerel.API.Future.ClientSample
       // 
       // groupBox3
       // 
-      this.groupBox3.Controls.Add(this.btnnnn);
+      this.groupBox3.Controls.Add(this.btnCombineSplitOffset);
       this.groupBox3.Controls.Add(this.txtComno);
       this.groupBox3.Controls.Add(this.label55);
       this.groupBox3.Controls.Add(this.cbFCommo2);
@@ -1178,15 +1178,15 @@ namespace Dornerel.API.Future.ClientSample
       this.groupBox3.TabStop = false;
       this.groupBox3.Text = "下單";
       // 
-      // btnnnn
+      // btnCombineSplitOffset
       // 
-      this.btnnnn.Location = new System.Drawing.Point(84, 202);
-      this.btnnnn.Name = "btnnnn";
-      this.btnnnn.Size = new System.Drawing.Size(75, 23);
-      this.btnnnn.TabIndex = 131;
-      this.btnnnn.Text = "組拆指平";
-      this.btnnnn.UseVisualStyleBackColor = true;
-      this.btnnnn.Click += new System.EventHandler(this.bbb123_Click);
+      this.btnCombineSplitOffset.Location = new System.Drawing.Point(84, 202);
+      this.btnCombineSplitOffset.Name = "btnCombineSplitOffset";
+      this.btnCombineSplitOffset.Size = new System.Drawing.Size(75, 23);
+      this.btnCombineSplitOffset.TabIndex = 131;
+      this.btnCombineSplitOffset.Text = "組拆指平";
+      this.btnCombineSplitOffset.UseVisualStyleBackColor = true;
+      this.btnCombineSplitOffset.Click += new System.EventHandler(this.btnCombineSplitOffset_Click);
       // 
       // txtComno
       // 
@@ -2035,6 +2035,6 @@ namespace Dornerel.API.Future.ClientSample
         private System.Windows.Forms.TextBox txtDseq;
         private System.Windows.Forms.Label lblDseq;
         private System.Windows.Forms.Button btnSubscribeBulletin;
-        private System.Windows.Forms.Button btnnnn;
+        private System.Windows.Forms.Button btnCombineSplitOffset;
     }
 }

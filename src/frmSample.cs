@@ -1648,7 +1648,7 @@ namespace Dornerel.API.Future.ClientSample
             lsFStatus.Items.Insert(0, string.Format("{0}:{1}:{2}", DateTime.Now.ToString("yyyyMMdd-HH:mm:ss.fff"), strStatus, strServerMsg));
         }
 
-        private void bbb123_Click(object sender, EventArgs e)
+        private void btnCombineSplitOffset_Click(object sender, EventArgs e)
         {
             string strServerMsg;
             string strStatus;

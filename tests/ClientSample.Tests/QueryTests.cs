@@ -98,7 +98,7 @@ namespace ClientSample.Tests
             {
                 form.LoginAndLoad();
                 int statusLines = form.Items("lsFStatus").Length;
-                form.Press("btnnnn");
+                form.Press("btnCombineSplitOffset");
 
                 Assert.Equal(statusLines, form.Items("lsFStatus").Length);
             });
