@@ -413,9 +413,9 @@ namespace Dornerel.API.Future.ClientSample
             {
                 string[] strLines = strServerMsg.Split('\n');
 
-                foreach (string ow in strLines)
+                foreach (string strLine in strLines)
                 {
-                    string[] strFields = ow.Split(',');
+                    string[] strFields = strLine.Split(',');
 
                     FFExchangeElf oFFExchange = new FFExchangeElf()
                     {
@@ -452,9 +452,9 @@ namespace Dornerel.API.Future.ClientSample
             {
                 string[] strLines = strServerMsg.Split('\n');
 
-                foreach (string ow in strLines)
+                foreach (string strLine in strLines)
                 {
-                    string[] strFields = ow.Split(',');
+                    string[] strFields = strLine.Split(',');
 
                     FFCommodityElf oFFCommodity = new FFCommodityElf()
                     {
@@ -501,9 +501,9 @@ namespace Dornerel.API.Future.ClientSample
             {
                 string[] strLines = strServerMsg.Split('\n');
 
-                foreach (string ow in strLines)
+                foreach (string strLine in strLines)
                 {
-                    string[] strFields = ow.Split(',');
+                    string[] strFields = strLine.Split(',');
 
                     FFCommoymElf oFFCommoym = new FFCommoymElf()
                     {
@@ -895,11 +895,11 @@ namespace Dornerel.API.Future.ClientSample
             {
                 string[] strLines = strSvrMsg.Split('\n');
 
-                foreach (string ow in strLines)
+                foreach (string strLine in strLines)
                 {
                     // Rows.Add takes the split fields by position. Fewer values than header
                     // columns leaves the rest empty, and more values throws ArgumentException.
-                    dt.Rows.Add(ow.Split(','));
+                    dt.Rows.Add(strLine.Split(','));
                 }
             }
             else
@@ -987,9 +987,9 @@ namespace Dornerel.API.Future.ClientSample
             {
                 string[] strLines = strServerMsg.Split('\n');
 
-                foreach (string ow in strLines)
+                foreach (string strLine in strLines)
                 {
-                    string[] strFields = ow.Split(',');
+                    string[] strFields = strLine.Split(',');
 
                     FCommodityElf pstrFCommo = new FCommodityElf()
                     {
@@ -1018,9 +1018,9 @@ namespace Dornerel.API.Future.ClientSample
             {
                 string[] strLines = strServerMsg.Split('\n');
 
-                foreach (string ow in strLines)
+                foreach (string strLine in strLines)
                 {
-                    string[] strFields = ow.Split(',');
+                    string[] strFields = strLine.Split(',');
 
                     // This adds every line before the commodity filter below, by position into the
                     // columns built from FCommoYM. The column order must therefore match the
@@ -1369,9 +1369,9 @@ namespace Dornerel.API.Future.ClientSample
             {
                 string[] strLines = strSvrMsg.Split('\n');
 
-                foreach (string ow in strLines)
+                foreach (string strLine in strLines)
                 {
-                    dt.Rows.Add(ow.Split(','));
+                    dt.Rows.Add(strLine.Split(','));
                 }
             }
             else
