@@ -991,7 +991,7 @@ namespace Dornerel.API.Future.ClientSample
                 {
                     string[] strFields = strLine.Split(',');
 
-                    FCommodityElf pstrFCommo = new FCommodityElf()
+                    FCommodityElf oFCommodity = new FCommodityElf()
                     {
                         交易所 = strFields[0],
                         商品 = strFields[1],
@@ -1007,8 +1007,8 @@ namespace Dornerel.API.Future.ClientSample
                         最小跳動點 = strFields[11]
                     };
 
-                    g_listFCommodity.Add(pstrFCommo.商品, pstrFCommo);
-                    g_listFCommoYM.Add(pstrFCommo.商品, new SortedDictionary<string, FCommoymElf>());
+                    g_listFCommodity.Add(oFCommodity.商品, oFCommodity);
+                    g_listFCommoYM.Add(oFCommodity.商品, new SortedDictionary<string, FCommoymElf>());
                 }
             }
 
@@ -1028,7 +1028,7 @@ namespace Dornerel.API.Future.ClientSample
                     // rows from earlier loads don't stay in it.
                     dtFCommoYM.Rows.Add(strFields);
 
-                    FCommoymElf pstrFCommoYM = new FCommoymElf()
+                    FCommoymElf oFCommoym = new FCommoymElf()
                     {
                         商品代號 = strFields[0],
                         交割年月 = strFields[1],
@@ -1056,11 +1056,11 @@ namespace Dornerel.API.Future.ClientSample
                     // grouped under "ABC". Substring throws if the code is shorter than three
                     // characters. Codes whose prefix was not loaded as a commodity are dropped
                     // from the map.
-                    string strCODE = pstrFCommoYM.商品代號.Substring(0,3);
+                    string strCODE = oFCommoym.商品代號.Substring(0,3);
 
                     if (g_listFCommoYM.ContainsKey(strCODE))
                     {
-                        g_listFCommoYM[strCODE].Add(pstrFCommoYM.商品代號, pstrFCommoYM);
+                        g_listFCommoYM[strCODE].Add(oFCommoym.商品代號, oFCommoym);
                     }
                 }
 
