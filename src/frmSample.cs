@@ -582,7 +582,7 @@ namespace Dornerel.API.Future.ClientSample
                             commtype1 = "F",
                             commo1 = cbFFCommo.SelectedItem.ToString(),
                             commym1 = cbFFCommoYM.Text.Split(',')[0],
-                            stkPrice1 = Convert.ToDecimal(0), //默認 0
+                            stkPrice1 = 0, //默認 0
                             cp1 = "N",
                             bs2 = "",
                             commtype2 = "",
@@ -622,7 +622,7 @@ namespace Dornerel.API.Future.ClientSample
                             commtype1 = "F",
                             commo1 = cbFFCommo.SelectedItem.ToString(),
                             commym1 = cbFFCommoYM.Text.Split(',')[0],
-                            stkPrice1 = Convert.ToDecimal(0), //默認 0
+                            stkPrice1 = 0, //默認 0
                             cp1 = "N",
                             bs2 = "",
                             commtype2 = "",
@@ -661,7 +661,7 @@ namespace Dornerel.API.Future.ClientSample
                             commtype1 = "F",
                             commo1 = cbFFCommo.SelectedItem.ToString(),
                             commym1 = cbFFCommoYM.Text.Split(',')[0],
-                            stkPrice1 = Convert.ToDecimal(0),
+                            stkPrice1 = 0,
                             cp1 = "N",
                             bs2 = "",
                             commtype2 = "",
@@ -698,7 +698,7 @@ namespace Dornerel.API.Future.ClientSample
                             commtype1 = "F",
                             commo1 = cbFFCommo.SelectedItem.ToString(),
                             commym1 = cbFFCommoYM.Text.Split(',')[0],
-                            stkPrice1 = Convert.ToDecimal(0),
+                            stkPrice1 = 0,
                             cp1 = "N",
                             bs2 = "",
                             commtype2 = "",
